@@ -19,6 +19,7 @@ using System.ServiceModel.Syndication;
 using System.Text.RegularExpressions;
 using Ionic.Zip;
 using System.Security.Permissions;
+using DropDownControls;
 
 
 namespace FenneLor

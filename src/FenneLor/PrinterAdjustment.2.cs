@@ -447,14 +447,14 @@ namespace FenneLor
                     Properties.Settings.Default["FBLSOL_CrossY"] = 0;
                     Properties.Settings.Default["FBLSOL_APX"] = 0;
                     Properties.Settings.Default["FBLSOL_APY"] = 0;
-                    Properties.Settings.Default["FBL_CashClearingX"] = 0;
-                    Properties.Settings.Default["FBL_CashClearingY"] = 0;
-                    Properties.Settings.Default["FBL_StampX"] = 0;
-                    Properties.Settings.Default["FBL_StampY"] = 0;
-                    Properties.Settings.Default["FBL_SignX"] = 0;
-                    Properties.Settings.Default["FBL_SignY"] = 0;
+                    Properties.Settings.Default["FBLSOL_CashClearingX"] = 0;
+                    Properties.Settings.Default["FBLSOL_CashClearingY"] = 0;
+                    Properties.Settings.Default["FBLSOL_StampX"] = 0;
+                    Properties.Settings.Default["FBLSOL_StampY"] = 0;
+                    Properties.Settings.Default["FBLSOL_SignX"] = 0;
+                    Properties.Settings.Default["FBLSOL_SignY"] = 0;
                     Rotate = true;
-                    Properties.Settings.Default["FBL_ACPayee_Rotate"] = Rotate;
+                    Properties.Settings.Default["FBLSOL_ACPayee_Rotate"] = Rotate;
                     Properties.Settings.Default.Save();
                     DisplaySettings();
                 }

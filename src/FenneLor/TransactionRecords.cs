@@ -1,0 +1,50 @@
+using System.Data;
+using System.Windows.Forms;
+
+namespace FenneLor
+{
+    /// <summary>
+    /// A grid of one table of records. Without arguments it lists the outgoing cheque records;
+    /// given a table and its adapter it is an editable grid whose edits are stored on closing.
+    /// </summary>
+    public class TransactionRecords : Form
+    {
+        private readonly DataTable table;
+        private readonly XmlTableAdapter adapter;
+        private readonly BindingSource bindingSource = new BindingSource();
+        private readonly DataGridView dataGridView1 = new DataGridView();
+
+        public TransactionRecords()
+            : this(new TranscationRecordsDataSet().OutgoingChequeRecords, new FenneLor.TranscationRecordsDataSetTableAdapters.OutgoingChequeRecordsTableAdapter())
+        {
+            dataGridView1.ReadOnly = true;
+            dataGridView1.AllowUserToAddRows = false;
+            dataGridView1.AllowUserToDeleteRows = false;
+        }
+
+        public TransactionRecords(DataTable table, XmlTableAdapter adapter)
+        {
+            this.table = table;
+            this.adapter = adapter;
+            Text = table.TableName;
+            ClientSize = new System.Drawing.Size(760, 400);
+            StartPosition = FormStartPosition.CenterParent;
+            dataGridView1.Dock = DockStyle.Fill;
+            Controls.Add(dataGridView1);
+            adapter.Fill(table);
+            bindingSource.DataSource = table;
+            dataGridView1.DataSource = bindingSource;
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (!dataGridView1.ReadOnly)
+            {
+                dataGridView1.EndEdit();
+                bindingSource.EndEdit();
+                adapter.Update(table);
+            }
+            base.OnFormClosing(e);
+        }
+    }
+}
