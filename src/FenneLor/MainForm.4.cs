@@ -334,7 +334,6 @@ namespace FenneLor
             string prefix = Settings.BankPrefixes[bank];
             Font font = (Font)Settings.Default[prefix.ToUpperInvariant() + "_Font"];
             Graphics g = e.Graphics;
-            g.PageUnit = GraphicsUnit.Display;
             Func<int, PointF> at = field => new PointF(
                 (int)Settings.Default[prefix + "_X"] + Cheque_Layout[field].X + (int)Settings.Default[prefix + "_" + Settings.Fields[field] + "X"],
                 (int)Settings.Default[prefix + "_Y"] + Cheque_Layout[field].Y + (int)Settings.Default[prefix + "_" + Settings.Fields[field] + "Y"]);
