@@ -338,10 +338,10 @@ namespace FenneLor
                 (int)Settings.Default[prefix + "_X"] + Cheque_Layout[field].X + (int)Settings.Default[prefix + "_" + Settings.Fields[field] + "X"],
                 (int)Settings.Default[prefix + "_Y"] + Cheque_Layout[field].Y + (int)Settings.Default[prefix + "_" + Settings.Fields[field] + "Y"]);
 
-            g.DrawString(payee, font, Brushes.Black, at(0));
-            g.DrawString(FinalWord, font, Brushes.Black, new RectangleF(at(1), new SizeF(520, 60)));
-            g.DrawString(date, font, Brushes.Black, at(2));
-            g.DrawString(figures, font, Brushes.Black, at(3));
+            Draw_Text(g, payee, font, at(0), 0, 0);
+            Draw_Text(g, FinalWord, font, at(1), 0, 520);
+            Draw_Text(g, date, font, at(2), 0, 0);
+            Draw_Text(g, figures, font, at(3), 0, 0);
             if (BearersCrossCheckBox.Checked)
             {
                 // Strikes the words "or bearer" printed on the cheque.
@@ -350,26 +350,39 @@ namespace FenneLor
             }
             if (ACPayeeCheckBox.Checked)
             {
-                PointF ap = at(5);
-                System.Drawing.Drawing2D.GraphicsState state = g.Save();
-                g.TranslateTransform(ap.X, ap.Y);
-                if ((bool)Settings.Default[prefix + "_ACPayee_Rotate"])
-                {
-                    g.RotateTransform(-45);
-                }
-                g.DrawString("A/C Payee Only", font, Brushes.Black, 0, 0);
-                g.Restore(state);
+                Draw_Text(g, "A/C Payee Only", font, at(5), (bool)Settings.Default[prefix + "_ACPayee_Rotate"] ? -45 : 0, 0);
             }
             if (CashOnlyCheckBox.Checked)
             {
-                g.DrawString("Cash", font, Brushes.Black, at(6));
+                Draw_Text(g, "Cash", font, at(6), 0, 0);
             }
             else if (ClearingCheckBox.Checked)
             {
-                g.DrawString("Clearing", font, Brushes.Black, at(6));
+                Draw_Text(g, "Clearing", font, at(6), 0, 0);
             }
             Draw_Image(g, StampCheckBox.Checked, "Stamp.png", at(7));
             Draw_Image(g, SignCheckBox.Checked, "Sign.png", at(8));
+        }
+
+        /// <summary>
+        /// Draws a text at a point of the page, turned by angle degrees, wrapped at width when
+        /// width is not 0. It is drawn at the origin of a moved transform, because Mono's
+        /// libgdiplus places a text given at a point in device units instead of page units.
+        /// </summary>
+        private static void Draw_Text(Graphics g, string text, Font font, PointF where, float angle, float width)
+        {
+            System.Drawing.Drawing2D.GraphicsState state = g.Save();
+            g.TranslateTransform(where.X, where.Y);
+            g.RotateTransform(angle);
+            if (width > 0)
+            {
+                g.DrawString(text, font, Brushes.Black, new RectangleF(0, 0, width, 60));
+            }
+            else
+            {
+                g.DrawString(text, font, Brushes.Black, 0, 0);
+            }
+            g.Restore(state);
         }
 
         private static void Draw_Image(Graphics g, bool use, string file, PointF where)

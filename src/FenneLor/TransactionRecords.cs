@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace FenneLor
@@ -42,6 +44,11 @@ namespace FenneLor
             {
                 dataGridView1.EndEdit();
                 bindingSource.EndEdit();
+                // A row left empty, such as one the grid adds for its new-row line, is not stored.
+                foreach (DataRow row in table.Select().Where(row => row.ItemArray.Skip(1).All(value => value == DBNull.Value || "".Equals(value))))
+                {
+                    table.Rows.Remove(row);
+                }
                 adapter.Update(table);
             }
             base.OnFormClosing(e);
