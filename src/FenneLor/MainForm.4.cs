@@ -132,7 +132,6 @@ namespace FenneLor
                 Add_Entries("Balances.txt", true, new KeyValuePair<string, float>(BankListGroupedComboBox.Text + values[0], balance));
                 Display_Accounts();
                 AccountsComboBox2.SelectedItem = values[0];
-                Display_Balances();
             }
             catch (Exception ex)
             {

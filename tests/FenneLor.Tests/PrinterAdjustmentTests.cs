@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using FenneLor.Properties;
@@ -91,7 +90,7 @@ namespace FenneLor.Tests
         public void FlipSidePrintsAPageForEveryBankWithItsOwnOffsets()
         {
             // Mono's libgdiplus draws no text into the millimetre layout rectangles of this page,
-            // so the test counts the pages and the dialogs: a missing key would show a message.
+            // so the test counts the pages.
             MainForm form = Show(new MainForm());
             Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
             PrintDocument document = Get<PrintDocument>(form, "printDocument2");
@@ -100,20 +99,17 @@ namespace FenneLor.Tests
             document.PrintPage += (sender, e) => pages++;
             ComboBox banks = Get<ComboBox>(form, "flipComboBox");
 
-            int dialogs = 0;
-            using (Timer timer = new Timer { Interval = 50 })
+            // No dialog may show: a missing settings key shows a message.
+            Answer(() =>
             {
-                timer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f != form && f.Visible).ToList().ForEach(f => { dialogs++; f.Close(); });
-                timer.Start();
                 for (int i = 0; i < banks.Items.Count; i++)
                 {
                     banks.SelectedIndex = i;
                     Get<Button>(form, "FlipPrint_Btn").PerformClick();
                 }
-            }
+            });
 
             Assert.Equal(25, pages);
-            Assert.Equal(0, dialogs);
         }
     }
 }

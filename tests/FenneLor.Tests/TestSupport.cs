@@ -73,7 +73,8 @@ namespace FenneLor.Tests
         }
 
         /// <summary>
-        /// Runs open and answers each dialog it shows, in turn, with the next answer.
+        /// Runs open and answers each dialog it shows, in turn, with the next answer. A dialog
+        /// beyond the answers is closed, and fails the test.
         /// </summary>
         protected static void Answer(Action open, params Action<Form>[] answers)
         {
@@ -84,12 +85,12 @@ namespace FenneLor.Tests
                 timer.Tick += (sender, e) =>
                 {
                     Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Visible && !seen.Contains(form));
-                    if (dialog == null || next >= answers.Length)
+                    if (dialog != null)
                     {
-                        return;
+                        seen.Add(dialog);
+                        (next < answers.Length ? answers[next] : form => form.Close())(dialog);
+                        next++;
                     }
-                    seen.Add(dialog);
-                    answers[next++](dialog);
                 };
                 timer.Start();
                 open();
