@@ -15,6 +15,19 @@ namespace FenneLor.Tests
 {
     public class PrintingTests : FormTest
     {
+        /// <summary>
+        /// Answers a file dialog with the given file.
+        /// </summary>
+        private static Action<Form> Choose(string path)
+        {
+            return dialog =>
+            {
+                // The file name box is the one of the file dialog's lists that takes typing.
+                All<ComboBox>(dialog).First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                Click("Open")(dialog);
+            };
+        }
+
         private MainForm Cheque(string bank, string payee, string amount)
         {
             MainForm form = Show(new MainForm());
@@ -42,6 +55,29 @@ namespace FenneLor.Tests
             page = PrintPreview(document);
             Assert.Equal(0, Ink(page, 184, 119, 150, 16));
             Assert.True(Ink(page, 384, 119, 150, 16) > 0);
+        }
+
+        [Fact]
+        public void CompanyStampIsCopiedAndPrintedWhenTicked()
+        {
+            string image = Path.Combine(Path.GetTempPath(), "stamp.png");
+            using (Bitmap stamp = new Bitmap(20, 10))
+            {
+                using (Graphics g = Graphics.FromImage(stamp))
+                {
+                    g.Clear(Color.Black);
+                }
+                stamp.Save(image);
+            }
+            MainForm form = Cheque("United Bank Limited.", "Payee", "10");
+            Answer(() => Get<ToolStripMenuItem>(form, "companyStampToolStripMenuItem").PerformClick(), Choose(image));
+            Assert.True(File.Exists(AppFolder + "Stamp.png"));
+
+            // United Bank: base 124, 67; the stamp 460, 150 from it.
+            PrintDocument document = Get<PrintDocument>(form, "printDocument1");
+            Assert.Equal(0, Ink(PrintPreview(document), 590, 222, 140, 60));
+            Get<CheckBox>(form, "StampCheckBox").Checked = true;
+            Assert.Equal(140 * 60, Ink(PrintPreview(document), 590, 222, 140, 60));
         }
 
         [Theory]
@@ -184,14 +220,7 @@ namespace FenneLor.Tests
             document.PrintController = new PreviewPrintController();
             List<string> printed = new List<string>();
             document.PrintPage += (sender, e) => printed.Add(Get<ComboBox>(form, "BankListGroupedComboBox").Text + " " + form.payee + " " + form.figures);
-            Action<Form> choose = dialog =>
-            {
-                // The file name box is the one of the file dialog's lists that takes typing.
-                All<ComboBox>(dialog).First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                Click("Open")(dialog);
-            };
-
-            Answer(() => Get<ToolStripMenuItem>(form, "batchPrintToolStripMenuItem").PerformClick(), choose, Click("Yes"), Click("No"), dialog => dialog.Close());
+            Answer(() => Get<ToolStripMenuItem>(form, "batchPrintToolStripMenuItem").PerformClick(), Choose(path), Click("Yes"), Click("No"), dialog => dialog.Close());
 
             Assert.Equal(new[] { "United Bank Limited. Ali 1,500", "Muslim Commercial Bank. Bilal 2,500" }, printed);
             Assert.False((bool)new Settings()["Btn_No"]);
