@@ -17,7 +17,7 @@ namespace FenneLor
         {
             Text = "Batch Print";
             FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             ClientSize = new Size(320, 110);
             Controls.Add(new Label { Text = "Print the next cheque?", Location = new Point(12, 15), AutoSize = true });
             doNotAskCheckBox.Text = "Do not ask again";

@@ -189,7 +189,7 @@ namespace FenneLor
             {
                 dialog.Text = title;
                 dialog.FormBorderStyle = FormBorderStyle.FixedDialog;
-                dialog.StartPosition = FormStartPosition.CenterParent;
+                dialog.StartPosition = FormStartPosition.CenterScreen;
                 dialog.ClientSize = new Size(340, 30 * labels.Length + 50);
                 TextBox[] boxes = new TextBox[labels.Length];
                 for (int i = 0; i < labels.Length; i++)

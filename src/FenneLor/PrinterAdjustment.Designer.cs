@@ -118,7 +118,7 @@ namespace FenneLor
             this.ClientSize = new Size(354, 400);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Printer Adjustment";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -49,6 +49,7 @@ namespace FenneLor
             DataColumn id = table.Columns.Add("ID", typeof(int));
             id.AutoIncrement = true;
             id.AutoIncrementSeed = 1;
+            id.ReadOnly = true;
             table.PrimaryKey = new[] { id };
             foreach (string column in columns)
             {

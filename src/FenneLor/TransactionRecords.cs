@@ -30,8 +30,9 @@ namespace FenneLor
             this.adapter = adapter;
             Text = table.TableName;
             ClientSize = new System.Drawing.Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             dataGridView1.Dock = DockStyle.Fill;
+            dataGridView1.EditMode = DataGridViewEditMode.EditOnEnter;
             Controls.Add(dataGridView1);
             adapter.Fill(table);
             bindingSource.DataSource = table;
