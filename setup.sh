@@ -2,6 +2,7 @@
 # Installs what the program and its tests use when it is missing, and starts CUPS with a PDF
 # printer named PDF as the default (Mono refuses even a print preview without a printer).
 set -e
+export PATH="$PATH:/usr/sbin:/sbin"
 missing=""
 command -v mono >/dev/null || missing="$missing mono-complete"
 [ -e /usr/lib/libgdiplus.so ] || [ -e /usr/lib/x86_64-linux-gnu/libgdiplus.so.0 ] || missing="$missing libgdiplus"
