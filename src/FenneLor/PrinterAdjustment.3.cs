@@ -35,10 +35,9 @@ namespace FenneLor
                 return;
             }
             string prefix = Settings.BankPrefixes[comboBox1.SelectedIndex];
-            TextBox[] boxes = { PayeeX, PayeeY, WordsX, WordsY, DateX, DateY, FigureX, FigureY, CrossX, CrossY, APX, APY, CashClearingX, CashClearingY, StampX, StampY, SignX, SignY };
-            for (int i = 0; i < boxes.Length; i++)
+            for (int i = 0; i < Offset_Boxes.Length; i++)
             {
-                boxes[i].Text = Settings.Default[prefix + "_" + Settings.Fields[i / 2] + (i % 2 == 0 ? "X" : "Y")].ToString();
+                Offset_Boxes[i].Text = Settings.Default[prefix + "_" + Settings.Fields[i / 2] + (i % 2 == 0 ? "X" : "Y")].ToString();
             }
             Rotate = (bool)Settings.Default[prefix + "_ACPayee_Rotate"];
             Rotate_ChkBox.Checked = Rotate;

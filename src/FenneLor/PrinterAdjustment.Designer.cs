@@ -28,6 +28,8 @@ namespace FenneLor
         private TextBox SignY;
         private Button button1;
         private Button button2;
+        // The offset boxes in the order of Settings.Fields, X then Y of each.
+        private TextBox[] Offset_Boxes;
 
         protected override void Dispose(bool disposing)
         {
@@ -78,18 +80,18 @@ namespace FenneLor
             //
             this.Controls.Add(new Label { Text = "X", Location = new Point(130, 45), AutoSize = true });
             this.Controls.Add(new Label { Text = "Y", Location = new Point(220, 45), AutoSize = true });
-            TextBox[] boxes = { this.PayeeX, this.PayeeY, this.WordsX, this.WordsY, this.DateX, this.DateY, this.FigureX, this.FigureY, this.CrossX, this.CrossY, this.APX, this.APY, this.CashClearingX, this.CashClearingY, this.StampX, this.StampY, this.SignX, this.SignY };
+            this.Offset_Boxes = new TextBox[] { this.PayeeX, this.PayeeY, this.WordsX, this.WordsY, this.DateX, this.DateY, this.FigureX, this.FigureY, this.CrossX, this.CrossY, this.APX, this.APY, this.CashClearingX, this.CashClearingY, this.StampX, this.StampY, this.SignX, this.SignY };
             string[] names = { "Payee", "Amount in Words", "Date", "Figures", "Cross", "A/C Payee", "Cash / Clearing", "Stamp", "Signature" };
-            for (int i = 0; i < boxes.Length; i++)
+            for (int i = 0; i < this.Offset_Boxes.Length; i++)
             {
                 int row = 68 + 28 * (i / 2);
                 if (i % 2 == 0)
                 {
                     this.Controls.Add(new Label { Text = names[i / 2], Location = new Point(12, row + 3), AutoSize = true });
                 }
-                boxes[i].Location = new Point(130 + 90 * (i % 2), row);
-                boxes[i].Size = new Size(80, 20);
-                this.Controls.Add(boxes[i]);
+                this.Offset_Boxes[i].Location = new Point(130 + 90 * (i % 2), row);
+                this.Offset_Boxes[i].Size = new Size(80, 20);
+                this.Controls.Add(this.Offset_Boxes[i]);
             }
             //
             // Rotate_ChkBox
