@@ -238,7 +238,10 @@ namespace FenneLor
                 // The fields are filled first, so that a bad amount is reported here and not
                 // while the preview is drawn.
                 Fill_Cheque_Fields();
+                // Mono's preview dialog leaves its own controller on the document: put the printer's back.
+                PrintController controller = printDocument1.PrintController;
                 printPreviewDialog1.ShowDialog();
+                printDocument1.PrintController = controller;
             }
             catch (Exception ex)
             {
@@ -254,7 +257,9 @@ namespace FenneLor
 
         private void FlipPrev_Btn_Click(object sender, EventArgs e)
         {
+            PrintController controller = printDocument2.PrintController;
             printPreviewDialog2.ShowDialog();
+            printDocument2.PrintController = controller;
         }
 
         private void printDocument1_BeginPrint(object sender, PrintEventArgs e)

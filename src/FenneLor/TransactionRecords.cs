@@ -45,8 +45,9 @@ namespace FenneLor
             {
                 dataGridView1.EndEdit();
                 bindingSource.EndEdit();
-                // A row left empty, such as one the grid adds for its new-row line, is not stored.
-                foreach (DataRow row in table.Select().Where(row => row.ItemArray.Skip(1).All(value => value == DBNull.Value || "".Equals(value))))
+                // A row left empty, such as one the grid adds for its new-row line (it may hold
+                // the default date), is not stored.
+                foreach (DataRow row in table.Select().Where(row => row.ItemArray.Skip(1).All(value => value == DBNull.Value || "".Equals(value) || default(DateTime).Equals(value))))
                 {
                     table.Rows.Remove(row);
                 }

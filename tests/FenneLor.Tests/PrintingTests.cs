@@ -126,6 +126,22 @@ namespace FenneLor.Tests
             Assert.Empty(controller.GetPreviewPageInfo());
         }
 
+        [Fact]
+        public void PreviewLeavesThePrintersControllerOnTheDocument()
+        {
+            MainForm form = Cheque("Meezan Bank Limited.", "Payee", "1");
+            string[][] tabs = { new[] { "printDocument1", "print_preview_button2" }, new[] { "printDocument2", "FlipPrev_Btn" } };
+            for (int tab = 0; tab < tabs.Length; tab++)
+            {
+                Get<TabControl>(form, "tabControl1").SelectedIndex = tab;
+                PrintDocument document = Get<PrintDocument>(form, tabs[tab][0]);
+                PrintController before = document.PrintController;
+
+                Answer(() => Get<Button>(form, tabs[tab][1]).PerformClick(), dialog => dialog.Close());
+                Assert.Same(before, document.PrintController);
+            }
+        }
+
         #endregion
 
         #region Saving a record

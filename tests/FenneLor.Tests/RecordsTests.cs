@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -46,6 +47,8 @@ namespace FenneLor.Tests
             Answer(() => Get<ToolStripMenuItem>(form, "incomingChequesToolStripMenuItem").PerformClick(), dialog =>
             {
                 Get<DataTable>(dialog, "table").Rows.Add(null, null, "Allied Bank Limited.", "55", "Omar", 700m, "");
+                // The grid's new-row line may leave a row that holds only the default date.
+                Get<DataTable>(dialog, "table").Rows.Add(null, default(DateTime));
                 dialog.Close();
             });
             Answer(() => Get<ToolStripMenuItem>(form, "addressBookToolStripMenuItem").PerformClick(), dialog =>
