@@ -48,6 +48,7 @@ namespace DropDownControls
         public bool Equals(PriorityGroup that)
         {
             return
+                that != null &&
                 Priority == that.Priority &&
                 Heading.Equals(that.Heading);
         }
@@ -136,7 +137,7 @@ namespace DropDownControls
                 yPriority = yw.Priority;
             }
 
-            int result = fallback.Compare(xPriority, yPriority);
+            int result = xPriority.CompareTo(yPriority);
 
             if (result == 0)
                 return fallback.Compare(xString, yString);

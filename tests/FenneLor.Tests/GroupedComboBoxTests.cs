@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -67,6 +68,11 @@ namespace FenneLor.Tests
             Assert.True(comparer.Compare(new PriorityGroup("A", 1), new PriorityGroup("B", 1)) < 0);
             Assert.True(comparer.Compare("Z", new PriorityGroup("A", 2)) < 0);
             Assert.Equal(0, comparer.Compare("B", new PriorityGroup("B", 1)));
+
+            // A heading comparer, here a reversing one for strings only, orders the headings alone.
+            comparer = new PriorityComparer(Comparer<string>.Create((x, y) => string.CompareOrdinal(y, x)));
+            Assert.True(comparer.Compare(new PriorityGroup("A", 1), new PriorityGroup("B", 2)) < 0);
+            Assert.True(comparer.Compare(new PriorityGroup("A", 1), new PriorityGroup("B", 1)) > 0);
         }
 
         #endregion
