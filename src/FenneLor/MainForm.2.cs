@@ -461,12 +461,11 @@ namespace FenneLor
 							case "TTG":
 								this.BankListGroupedComboBox.Text = "Telenor Microfinance Bank.";
 								break;
-							// An unknown code only shows a warning; it does not skip the row. The
-							// cheque below is still printed with whatever bank the combo box held
-							// before, which for the first row is the one the user had selected.
+							// An unknown code shows a warning and skips the row, so no cheque is
+							// printed with the layout of the bank the combo box held before.
 							default:
 								MessageBox.Show("No Bank Detected, Please use exact name of the bank as in the software.", "Bank not detected", MessageBoxButtons.OK, MessageBoxIcon.Question);
-								break;
+								continue;
 							}
 							// Convert.ToDateTime parses with the current culture, so the Date
 							// cell's text must match the machine's date format; a cell it cannot
@@ -485,6 +484,7 @@ namespace FenneLor
 							if (flag4)
 							{
 								customDialog.ShowDialog();
+								customDialog.Dispose();
 								bool flag5 = (bool)Settings.Default["Btn_No"];
 								if (flag5)
 								{

@@ -126,10 +126,10 @@ namespace FenneLor
             }
             try
             {
-                float balance = float.Parse(values[1]);
+                decimal balance = decimal.Parse(values[1]);
                 Add_Entries("Accounts.txt", false, new KeyValuePair<string, string>(BankListGroupedComboBox.Text, values[0]));
                 // The balance is keyed by bank plus account, the key Deduct_Balance looks up.
-                Add_Entries("Balances.txt", true, new KeyValuePair<string, float>(BankListGroupedComboBox.Text + values[0], balance));
+                Add_Entries("Balances.txt", true, new KeyValuePair<string, decimal>(BankListGroupedComboBox.Text + values[0], balance));
                 Display_Accounts();
                 AccountsComboBox2.SelectedItem = values[0];
             }
@@ -442,23 +442,35 @@ namespace FenneLor
 
         private void outgoingChequesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new TransactionRecords().ShowDialog();
+            using (TransactionRecords records = new TransactionRecords())
+            {
+                records.ShowDialog();
+            }
         }
 
         private void incomingChequesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new TransactionRecords(new TranscationRecordsDataSet().IncomingChequeRecords, new FenneLor.TranscationRecordsDataSetTableAdapters.IncomingChequeRecordsTableAdapter()).ShowDialog();
+            using (TransactionRecords records = new TransactionRecords(new TranscationRecordsDataSet().IncomingChequeRecords, new FenneLor.TranscationRecordsDataSetTableAdapters.IncomingChequeRecordsTableAdapter()))
+            {
+                records.ShowDialog();
+            }
         }
 
         private void payeeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The payee box is bound to this table, so it lists the edited payees at once.
-            new TransactionRecords(payeeListDataSet.PayeeList, payeeListTableAdapter).ShowDialog();
+            using (TransactionRecords records = new TransactionRecords(payeeListDataSet.PayeeList, payeeListTableAdapter))
+            {
+                records.ShowDialog();
+            }
         }
 
         private void addressBookToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new TransactionRecords(new DataSet1().AddressBook, new FenneLor.DataSet1TableAdapters.AddressBookTableAdapter()).ShowDialog();
+            using (TransactionRecords records = new TransactionRecords(new DataSet1().AddressBook, new FenneLor.DataSet1TableAdapters.AddressBookTableAdapter()))
+            {
+                records.ShowDialog();
+            }
         }
         #endregion
 

@@ -45,9 +45,9 @@ namespace FenneLor
         string chequebook;
         string cheque;
         string BankWithAccount;
-        public float BalanceToDeduct;
-        public float Current_Balance;
-        public float Final_Balance;
+        public decimal BalanceToDeduct;
+        public decimal Current_Balance;
+        public decimal Final_Balance;
         bool Rotate = false;
         private string ID;
         private string decimal_words;
@@ -385,8 +385,10 @@ namespace FenneLor
             if (e.KeyCode == Keys.F2) //hot key handling
             {
                 e.Handled = e.SuppressKeyPress = true;
-                TransactionRecords pirate = new TransactionRecords();
-                pirate.ShowDialog();
+                using (TransactionRecords pirate = new TransactionRecords())
+                {
+                    pirate.ShowDialog();
+                }
             }
         }
 
@@ -451,26 +453,27 @@ namespace FenneLor
 
 
 
-            // On Enter, the amount is reformatted according to the paisas setting. Double.Parse
-            // throws on empty or non-numeric text.
+            // On Enter, the amount is reformatted according to the paisas setting. Empty or
+            // non-numeric text is left as it is.
+            double value;
             if (PaisasCheckBox.Checked == true)
             {
-                if (E.KeyChar == (char)13) //Enter or '\n'
+                if (E.KeyChar == (char)13 && Double.TryParse(textBox2.Text, out value)) //Enter or '\n'
                 {
 
                     // With paisas, "1234.5" becomes "1,234.50".
-                    textBox2.Text = String.Format("{0:#,0.00}", Double.Parse(textBox2.Text));
+                    textBox2.Text = String.Format("{0:#,0.00}", value);
                 }
 
             }
 
             if (PaisasCheckBox.Checked == false)
             {
-                if (E.KeyChar == (char)13) //Enter or '\n'
+                if (E.KeyChar == (char)13 && Double.TryParse(textBox2.Text, out value)) //Enter or '\n'
                 {
 
                     // Without paisas, decimals are rounded away, so "1234.5" becomes "1,235".
-                    textBox2.Text = String.Format("{0:#,0}", Double.Parse(textBox2.Text));
+                    textBox2.Text = String.Format("{0:#,0}", value);
 
                 }
 
@@ -536,10 +539,10 @@ namespace FenneLor
 
         public void Deduct_Balance()
         {
-            List<KeyValuePair<string, float>> list = new List<KeyValuePair<string, float>>();
-            // float.Parse accepts the thousands separators that the amount box formatting adds, so
+            List<KeyValuePair<string, decimal>> list = new List<KeyValuePair<string, decimal>>();
+            // decimal.Parse accepts the thousands separators that the amount box formatting adds, so
             // "12,500.00" parses as 12500.
-            BalanceToDeduct = float.Parse(textBox2.Text);
+            BalanceToDeduct = decimal.Parse(textBox2.Text);
             // The lookup key joins the bank text and account text with no separator. Bank "ABC"
             // and account "123" give "ABC123", the same key as bank "AB" with account "C123".
             BankWithAccount = BankListGroupedComboBox.Text + AccountsComboBox2.Text;
@@ -551,9 +554,9 @@ namespace FenneLor
             // pairs, one balance per bank-plus-account key. A missing file throws here, because
             // this method has no catch.
             var filetext = File.ReadAllText(Path + "Balances.txt");
-            var list2 = Newtonsoft.Json.JsonConvert.DeserializeObject<List<KeyValuePair<string, float>>>(filetext);
+            var list2 = Newtonsoft.Json.JsonConvert.DeserializeObject<List<KeyValuePair<string, decimal>>>(filetext);
 
-            foreach (KeyValuePair<string, float> item in list2)
+            foreach (KeyValuePair<string, decimal> item in list2)
             {
 
 
@@ -585,7 +588,7 @@ namespace FenneLor
                             // The updated entry goes first, then every other entry whose key
                             // differs. Any duplicates of this key collapse into the single new
                             // entry.
-                            list.Add(new KeyValuePair<string, float>(BankWithAccount, Final_Balance));
+                            list.Add(new KeyValuePair<string, decimal>(BankWithAccount, Final_Balance));
                             list.AddRange(list2.Where(other => other.Key != BankWithAccount));
 
 
@@ -626,7 +629,7 @@ namespace FenneLor
                     else
                     {
                         BalLabel.Text = String.Format("{0:#,0.00}", Final_Balance);
-                        list.Add(new KeyValuePair<string, float>(BankWithAccount, Final_Balance));
+                        list.Add(new KeyValuePair<string, decimal>(BankWithAccount, Final_Balance));
                         list.AddRange(list2.Where(other => other.Key != BankWithAccount));
 
 
@@ -684,18 +687,18 @@ namespace FenneLor
 
                 String Path = AppDomain.CurrentDomain.BaseDirectory;
                 var filetext = System.IO.File.ReadAllText(Path + "Balances.txt");
-                var list2 = Newtonsoft.Json.JsonConvert.DeserializeObject<List<KeyValuePair<string, float>>>(filetext);
+                var list2 = Newtonsoft.Json.JsonConvert.DeserializeObject<List<KeyValuePair<string, decimal>>>(filetext);
 
                 // A file whose content deserializes to null, such as the text "null", gives a null
                 // list here.
                 if (list2 == null)
                 {
-                    System.IO.File.Delete("Balances.txt");
+                    System.IO.File.Delete(Path + "Balances.txt");
                 }
 
                 else
                 {
-                    foreach (KeyValuePair<string, float> item in list2)
+                    foreach (KeyValuePair<string, decimal> item in list2)
                     {
 
 
@@ -764,7 +767,7 @@ namespace FenneLor
                 GeneratedChequesCombo.Items.Clear();
                 if (list2 == null)
                 {
-                    System.IO.File.Delete("GeneratedCheques.txt");
+                    System.IO.File.Delete(Path + "GeneratedCheques.txt");
                 }
 
                 else
@@ -823,7 +826,7 @@ namespace FenneLor
                 ChequeBookscomboBox3.Items.Clear();
                 if (list2 == null)
                 {
-                    System.IO.File.Delete("Chequebooks.txt");
+                    System.IO.File.Delete(Path + "Chequebooks.txt");
                 }
 
                 else

@@ -307,6 +307,8 @@ namespace FenneLor
                 DialogResult dialogResult = MessageBox.Show("Are you sure you want to set values to default", "Are you Sure?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dialogResult == DialogResult.Yes)
                 {
+                    Properties.Settings.Default["MCB_X"] = 124;
+                    Properties.Settings.Default["MCB_Y"] = 65;
                     Properties.Settings.Default["MCB_PayeeX"] = 0;
                     Properties.Settings.Default["MCB_PayeeY"] = 0;
                     Properties.Settings.Default["MCB_WordsX"] = 0;

@@ -17,6 +17,18 @@ namespace FenneLor
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
+            // Every position box must hold a whole number before any key is written, so a bad
+            // box changes nothing, in memory or on disk.
+            int position;
+            foreach (TextBox box in Offset_Boxes)
+            {
+                if (!int.TryParse(box.Text, out position))
+                {
+                    MessageBox.Show("Please enter only whole numbers.", "Input Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+            }
+
             // The indexes are tested from 0 upward and the branches exclude each other, so one
             // click writes to at most one bank's keys.
             if (comboBox1.SelectedIndex == 0)
@@ -48,16 +60,13 @@ namespace FenneLor
                 // surrounding spaces. For example, " 120 " gives 120 and "-15" gives -15. No range
                 // check follows, so negative or very large positions are saved exactly as typed.
                 Properties.Settings.Default["MZ_PayeeX"] = Convert.ToInt32(PayeeX.Text);
-                // An empty box, "12.5", "1,000" or "0x1F" throws FormatException. "3000000000"
-                // throws OverflowException, because it exceeds 2147483647.
+                // An empty box, "12.5", "1,000", "0x1F" or "3000000000" (above 2147483647) is
+                // refused by the check at the top, before any key is written.
                 Properties.Settings.Default["MZ_PayeeY"] = Convert.ToInt32(PayeeY.Text);
-                // Each key is assigned one at a time, so a parse failure stops the handler part
-                // way through. The keys already assigned stay changed in memory. Save below is not
-                // reached and no confirmation appears.
+                // Each key is assigned one at a time. The check at the top has parsed every box,
+                // so no conversion here stops the handler part way through.
                 Properties.Settings.Default["MZ_WordsX"] = Convert.ToInt32(WordsX.Text);
-                // Values left changed in memory by a failed click are written out by the next
-                // successful Save for any bank. That Save persists every changed user setting, not
-                // only that bank's.
+                // Save persists every changed user setting, not only this bank's.
                 Properties.Settings.Default["MZ_WordsY"] = Convert.ToInt32(WordsY.Text);
                 Properties.Settings.Default["MZ_DateX"] = Convert.ToInt32(DateX.Text);
                 Properties.Settings.Default["MZ_DateY"] = Convert.ToInt32(DateY.Text);
@@ -122,8 +131,7 @@ namespace FenneLor
                 Properties.Settings.Default["BAHL_StampY"] = Convert.ToInt32(StampY.Text);
                 Properties.Settings.Default["BAHL_SignX"] = Convert.ToInt32(SignX.Text);
                 Properties.Settings.Default["BAHL_SignY"] = Convert.ToInt32(SignY.Text);
-                // This is skipped if any conversion above threw. In that case the BAHL_ keys
-                // assigned before the failure stay changed in memory only.
+                // The check at the top has refused a bad box before any BAHL_ key was assigned.
                 Properties.Settings.Default.Save();
                 MessageBox.Show("Settings Saved and Applied Successfully.", "Settings Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -402,8 +410,8 @@ namespace FenneLor
                     Properties.Settings.Default["MCB_ACPayee_Rotate"] = Rotate;
                 }
 
-                // Spaces around a number are accepted, but a space inside it, as in "1 20", throws
-                // FormatException.
+                // Spaces around a number are accepted, but a space inside it, as in "1 20", is
+                // refused by the check at the top.
                 Properties.Settings.Default["MCB_PayeeX"] = Convert.ToInt32(PayeeX.Text);
                 Properties.Settings.Default["MCB_PayeeY"] = Convert.ToInt32(PayeeY.Text);
                 Properties.Settings.Default["MCB_WordsX"] = Convert.ToInt32(WordsX.Text);
@@ -485,8 +493,7 @@ namespace FenneLor
                     Properties.Settings.Default["SONERI_ACPayee_Rotate"] = Rotate;
                 }
 
-                // The SONERI_ positions are parsed in the same X-then-Y order as the other banks,
-                // so a failure on a Y box leaves its X already changed in memory.
+                // The SONERI_ positions are parsed in the same X-then-Y order as the other banks.
                 Properties.Settings.Default["SONERI_PayeeX"] = Convert.ToInt32(PayeeX.Text);
                 Properties.Settings.Default["SONERI_PayeeY"] = Convert.ToInt32(PayeeY.Text);
                 Properties.Settings.Default["SONERI_WordsX"] = Convert.ToInt32(WordsX.Text);
@@ -526,8 +533,7 @@ namespace FenneLor
                     Properties.Settings.Default["BI_ACPayee_Rotate"] = Rotate;
                 }
 
-                // A value above 2147483647 throws OverflowException here and stops the save for
-                // BI.
+                // A value above 2147483647 is refused by the check at the top, and BI is not saved.
                 Properties.Settings.Default["BI_PayeeX"] = Convert.ToInt32(PayeeX.Text);
                 Properties.Settings.Default["BI_PayeeY"] = Convert.ToInt32(PayeeY.Text);
                 Properties.Settings.Default["BI_WordsX"] = Convert.ToInt32(WordsX.Text);
@@ -609,8 +615,8 @@ namespace FenneLor
                     Properties.Settings.Default["BAFL_ACPayee_Rotate"] = Rotate;
                 }
 
-                // An empty text box throws FormatException, so every position box needs a number
-                // before BAFL can be saved.
+                // An empty text box is refused by the check at the top, so every position box
+                // needs a number before BAFL can be saved.
                 Properties.Settings.Default["BAFL_PayeeX"] = Convert.ToInt32(PayeeX.Text);
                 Properties.Settings.Default["BAFL_PayeeY"] = Convert.ToInt32(PayeeY.Text);
                 Properties.Settings.Default["BAFL_WordsX"] = Convert.ToInt32(WordsX.Text);
@@ -650,7 +656,7 @@ namespace FenneLor
                     Properties.Settings.Default["DIB_ACPayee_Rotate"] = Rotate;
                 }
 
-                // Decimal input such as "10.0" is rejected with FormatException, because only
+                // Decimal input such as "10.0" is refused by the check at the top, because only
                 // whole numbers parse.
                 Properties.Settings.Default["DIB_PayeeX"] = Convert.ToInt32(PayeeX.Text);
                 Properties.Settings.Default["DIB_PayeeY"] = Convert.ToInt32(PayeeY.Text);
@@ -857,8 +863,7 @@ namespace FenneLor
                     Properties.Settings.Default["BOP_ACPayee_Rotate"] = Rotate;
                 }
 
-                // A thousands separator such as "1,200" is not accepted and throws
-                // FormatException.
+                // A thousands separator such as "1,200" is not accepted by the check at the top.
                 Properties.Settings.Default["BOP_PayeeX"] = Convert.ToInt32(PayeeX.Text);
                 Properties.Settings.Default["BOP_PayeeY"] = Convert.ToInt32(PayeeY.Text);
                 Properties.Settings.Default["BOP_WordsX"] = Convert.ToInt32(WordsX.Text);
@@ -1045,10 +1050,9 @@ namespace FenneLor
             else if (comboBox1.SelectedIndex == 24)
             {
                 //TTG Bank
+                Rotate = Rotate_ChkBox.Checked;
+                Properties.Settings.Default["TTG_ACPayee_Rotate"] = Rotate;
                 Properties.Settings.Default["TTG_PayeeX"] = Convert.ToInt32(PayeeX.Text);
-                // Unlike indexes 0 to 23, this branch writes no "TTG_ACPayee_Rotate" key and
-                // leaves the Rotate field as the last other bank set it. Rotate_ChkBox therefore
-                // has no effect when index 24 is saved.
                 Properties.Settings.Default["TTG_PayeeY"] = Convert.ToInt32(PayeeY.Text);
                 Properties.Settings.Default["TTG_WordsX"] = Convert.ToInt32(WordsX.Text);
                 Properties.Settings.Default["TTG_WordsY"] = Convert.ToInt32(WordsY.Text);
@@ -1066,8 +1070,7 @@ namespace FenneLor
                 Properties.Settings.Default["TTG_StampY"] = Convert.ToInt32(StampY.Text);
                 Properties.Settings.Default["TTG_SignX"] = Convert.ToInt32(SignX.Text);
                 Properties.Settings.Default["TTG_SignY"] = Convert.ToInt32(SignY.Text);
-                // Save also persists any unsaved changes still in memory from earlier failed
-                // clicks on other banks.
+                // Save persists every changed user setting, not only this bank's.
                 Properties.Settings.Default.Save();
                 // This message is shown only after all eighteen TTG_ values were parsed and saved.
                 MessageBox.Show("Settings Saved and Applied Successfully.", "Settings Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

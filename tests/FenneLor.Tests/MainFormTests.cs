@@ -87,6 +87,10 @@ namespace FenneLor.Tests
             Assert.Equal("-20.00", balance.Text);
             Assert.Equal(Color.Red, balance.ForeColor);
 
+            // Millions with paisas keep every digit.
+            SetUp(form, "1003", "1234567.89");
+            Assert.Equal("1,234,567.89", balance.Text);
+
             // The accounts belong to the bank they were set up for.
             Get<ComboBox>(form, "BankListGroupedComboBox").Text = "Allied Bank Limited.";
             Assert.Empty(Get<ComboBox>(form, "AccountsComboBox2").Items);
@@ -139,6 +143,11 @@ namespace FenneLor.Tests
             keyPress.Invoke(amount, new object[] { new KeyPressEventArgs('\r') });
             Assert.Equal("1,234.50", amount.Text);
             Assert.True((bool)new Settings()["PaisasCheckBoxChecked"]);
+
+            // An empty amount is left as it is.
+            amount.Text = "";
+            keyPress.Invoke(amount, new object[] { new KeyPressEventArgs('\r') });
+            Assert.Equal("", amount.Text);
         }
 
         #endregion

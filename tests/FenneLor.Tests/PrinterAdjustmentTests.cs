@@ -55,20 +55,22 @@ namespace FenneLor.Tests
         }
 
         [Fact]
-        public void BadNumberSavesNothing()
+        public void BadNumberIsRefusedAndChangesNothing()
         {
             PrinterAdjustment form = Open(4);
             Get<TextBox>(form, "PayeeX").Text = "12";
             Get<TextBox>(form, "WordsX").Text = "abc";
 
-            Assert.Throws<FormatException>(() => Get<Button>(form, "button1").PerformClick());
+            // The refusal is a message, which the test closes.
+            Answer(() => Get<Button>(form, "button1").PerformClick(), dialog => dialog.Close());
+            Assert.Equal(0, Settings.Default["UBL_PayeeX"]);
             Assert.Equal(0, new Settings()["UBL_PayeeX"]);
         }
 
         [Fact]
-        public void SolitaireResetLeavesFaysalIslamicAlone()
+        public void SolitaireResetLeavesFaysalIslamicAlone_MuslimCommercialResetsItsBase()
         {
-            foreach (string prefix in new[] { "FBL", "FBLSOL" })
+            foreach (string prefix in new[] { "FBL", "FBLSOL", "MCB" })
             {
                 Settings.Default[prefix + "_X"] = 1;
                 Settings.Default[prefix + "_SignX"] = 9;
@@ -84,6 +86,10 @@ namespace FenneLor.Tests
             Assert.Equal(new object[] { 124, 0, 0, true }, new[] { saved["FBLSOL_X"], saved["FBLSOL_SignX"], saved["FBLSOL_StampY"], saved["FBLSOL_ACPayee_Rotate"] });
             Assert.Equal(new object[] { 1, 9, 9, false }, new[] { saved["FBL_X"], saved["FBL_SignX"], saved["FBL_StampY"], saved["FBL_ACPayee_Rotate"] });
             Assert.Equal("0", Get<TextBox>(form, "SignX").Text);
+
+            Get<ComboBox>(form, "comboBox1").SelectedIndex = 8;
+            Answer(() => Get<Button>(form, "button2").PerformClick(), Click("Yes"));
+            Assert.Equal(new object[] { 124, 0 }, new[] { new Settings()["MCB_X"], new Settings()["MCB_SignX"] });
         }
 
         [Fact]

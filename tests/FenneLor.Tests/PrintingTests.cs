@@ -149,8 +149,8 @@ namespace FenneLor.Tests
         [Fact]
         public void PrintWithSaveAlwaysDeductsTheBalanceAndStoresTheRecord()
         {
-            MainForm form = Cheque("Meezan Bank Limited.", "Muhammad Ali Traders", "1200");
-            Answer(() => Get<ToolStripMenuItem>(form, "accountsSetupToolStripMenuItem").PerformClick(), Fill("OK", "1001", "5000"));
+            MainForm form = Cheque("Meezan Bank Limited.", "Muhammad Ali Traders", "1200.10");
+            Answer(() => Get<ToolStripMenuItem>(form, "accountsSetupToolStripMenuItem").PerformClick(), Fill("OK", "1001", "5000000.25"));
             Answer(() => Get<ToolStripMenuItem>(form, "chequeBookSetupToolStripMenuItem").PerformClick(), Fill("OK", "Book A", "7", "9"));
             Get<CheckBox>(form, "SaveAlwayscheckBox").Checked = true;
             PreviewPrintController controller = new PreviewPrintController();
@@ -159,12 +159,13 @@ namespace FenneLor.Tests
             Get<Button>(form, "print_button1").PerformClick();
 
             Assert.Single(controller.GetPreviewPageInfo());
-            Assert.Equal("3,800.00", Get<Label>(form, "BalLabel").Text);
-            Assert.Contains("3800", File.ReadAllText(AppFolder + "Balances.txt"));
+            // Millions with paisas keep every digit.
+            Assert.Equal("4,998,800.15", Get<Label>(form, "BalLabel").Text);
+            Assert.Contains("4998800.15", File.ReadAllText(AppFolder + "Balances.txt"));
             DataTable records = new TranscationRecordsDataSet().OutgoingChequeRecords;
             new FenneLor.TranscationRecordsDataSetTableAdapters.OutgoingChequeRecordsTableAdapter().Fill(records);
             DataRow record = Assert.Single(records.Rows.Cast<DataRow>());
-            Assert.Equal(new object[] { "Meezan Bank Limited.", "1001", "Book A", "7", "Muhammad Ali Traders", 1200m },
+            Assert.Equal(new object[] { "Meezan Bank Limited.", "1001", "Book A", "7", "Muhammad Ali Traders", 1200.10m },
                 new[] { record["Bank"], record["Account"], record["ChequeBook"], record["ChequeNo"], record["Payee"], record["Amount"] });
 
             // F2's records window lists it.
@@ -230,13 +231,15 @@ namespace FenneLor.Tests
         public void BatchPrintsEachRowAndStopsWhenTheUserSaysNo()
         {
             string path = Workbook(new[] { "Bank", "Date", "Payee", "Amount" },
-                new[] { "UBL", "2026-12-14", "Ali", "1500" }, new[] { "MCB", "2026-12-15", "Bilal", "2500" }, new[] { "ABL", "2026-12-16", "Omar", "10" });
+                new[] { "UBL", "2026-12-14", "Ali", "1500" }, new[] { "XYZ", "2026-12-14", "Nobody", "5" }, new[] { "MCB", "2026-12-15", "Bilal", "2500" },
+                new[] { "ABL", "2026-12-16", "Omar", "10" });
             MainForm form = Show(new MainForm());
             PrintDocument document = Get<PrintDocument>(form, "printDocument1");
             document.PrintController = new PreviewPrintController();
             List<string> printed = new List<string>();
             document.PrintPage += (sender, e) => printed.Add(Get<ComboBox>(form, "BankListGroupedComboBox").Text + " " + form.payee + " " + form.figures);
-            Answer(() => Get<ToolStripMenuItem>(form, "batchPrintToolStripMenuItem").PerformClick(), Choose(path), Click("Yes"), Click("No"), dialog => dialog.Close());
+            // An unknown bank code is warned of, and its row is not printed.
+            Answer(() => Get<ToolStripMenuItem>(form, "batchPrintToolStripMenuItem").PerformClick(), Choose(path), Click("Yes"), Click("OK"), Click("No"), dialog => dialog.Close());
 
             Assert.Equal(new[] { "United Bank Limited. Ali 1,500", "Muslim Commercial Bank. Bilal 2,500" }, printed);
             Assert.False((bool)new Settings()["Btn_No"]);
