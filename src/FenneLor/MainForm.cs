@@ -385,9 +385,9 @@ namespace FenneLor
             if (e.KeyCode == Keys.F2) //hot key handling
             {
                 e.Handled = e.SuppressKeyPress = true;
-                using (TransactionRecords pirate = new TransactionRecords())
+                using (TransactionRecords records = new TransactionRecords())
                 {
-                    pirate.ShowDialog();
+                    records.ShowDialog();
                 }
             }
         }
@@ -434,10 +434,10 @@ namespace FenneLor
                 }
 
             }
-            catch (Exception et8x)
+            catch (Exception ex)
             {
-                int a8x = GetLineNumber(et8x);
-                MessageBox.Show(et8x.Message.ToString() + " at " + a8x, "Exception Occured", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                int line = GetLineNumber(ex);
+                MessageBox.Show(ex.Message.ToString() + " at " + line, "Exception Occured", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
 
@@ -458,7 +458,7 @@ namespace FenneLor
             double value;
             if (PaisasCheckBox.Checked == true)
             {
-                if (E.KeyChar == (char)13 && Double.TryParse(textBox2.Text, out value)) //Enter or '\n'
+                if (E.KeyChar == (char)Keys.Return && Double.TryParse(textBox2.Text, out value))
                 {
 
                     // With paisas, "1234.5" becomes "1,234.50".
@@ -469,7 +469,7 @@ namespace FenneLor
 
             if (PaisasCheckBox.Checked == false)
             {
-                if (E.KeyChar == (char)13 && Double.TryParse(textBox2.Text, out value)) //Enter or '\n'
+                if (E.KeyChar == (char)Keys.Return && Double.TryParse(textBox2.Text, out value))
                 {
 
                     // Without paisas, decimals are rounded away, so "1234.5" becomes "1,235".
