@@ -37,12 +37,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Bank Al-Habib Limited.")
 			{
-				FontDialog fontDialog2 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["BAHL_Font"];
-				fontDialog2.Font = currentFont;
-				if (fontDialog2.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.BAHL_Font = fontDialog2.Font;
+					this.BAHL_Font = fontDialog.Font;
 					Settings.Default["BAHL_Font"] = this.BAHL_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -50,12 +50,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Habib Metropolitan Bank Limited.")
 			{
-				FontDialog fontDialog3 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["HMB_Font"];
-				fontDialog3.Font = currentFont;
-				if (fontDialog3.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.HMB_Font = fontDialog3.Font;
+					this.HMB_Font = fontDialog.Font;
 					Settings.Default["HMB_Font"] = this.HMB_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -63,12 +63,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Askari Bank Limited.")
 			{
-				FontDialog fontDialog4 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["AKBL_Font"];
-				fontDialog4.Font = currentFont;
-				if (fontDialog4.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.AKBL_Font = fontDialog4.Font;
+					this.AKBL_Font = fontDialog.Font;
 					Settings.Default["AKBL_Font"] = this.AKBL_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -76,12 +76,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "United Bank Limited.")
 			{
-				FontDialog fontDialog5 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["UBL_Font"];
-				fontDialog5.Font = currentFont;
-				if (fontDialog5.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.UBL_Font = fontDialog5.Font;
+					this.UBL_Font = fontDialog.Font;
 					Settings.Default["UBL_Font"] = this.UBL_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -89,12 +89,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Faysal Bank Limited (Islamic).")
 			{
-				FontDialog fontDialog6 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["FBL_Font"];
-				fontDialog6.Font = currentFont;
-				if (fontDialog6.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.FBL_Font = fontDialog6.Font;
+					this.FBL_Font = fontDialog.Font;
 					Settings.Default["FBL_Font"] = this.FBL_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -102,12 +102,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Habib Bank Limited (Islamic).")
 			{
-				FontDialog fontDialog7 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["HBL_Font"];
-				fontDialog7.Font = currentFont;
-				if (fontDialog7.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.HBL_Font = fontDialog7.Font;
+					this.HBL_Font = fontDialog.Font;
 					Settings.Default["HBL_Font"] = this.HBL_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -115,12 +115,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Standard Chartered Bank (Saadiq).")
 			{
-				FontDialog fontDialog8 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["SCB_Font"];
-				fontDialog8.Font = currentFont;
-				if (fontDialog8.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.SCB_Font = fontDialog8.Font;
+					this.SCB_Font = fontDialog.Font;
 					Settings.Default["SCB_Font"] = this.SCB_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -128,12 +128,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Muslim Commercial Bank.")
 			{
-				FontDialog fontDialog9 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["MCB_Font"];
-				fontDialog9.Font = currentFont;
-				if (fontDialog9.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.MCB_Font = fontDialog9.Font;
+					this.MCB_Font = fontDialog.Font;
 					Settings.Default["MCB_Font"] = this.MCB_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -141,12 +141,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Summit Bank Limited.")
 			{
-				FontDialog fontDialog10 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["SBL_Font"];
-				fontDialog10.Font = currentFont;
-				if (fontDialog10.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.SBL_Font = fontDialog10.Font;
+					this.SBL_Font = fontDialog.Font;
 					Settings.Default["SBL_Font"] = this.SBL_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -154,12 +154,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Soneri Bank Limited.")
 			{
-				FontDialog fontDialog11 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["SONERI_Font"];
-				fontDialog11.Font = currentFont;
-				if (fontDialog11.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.SONERI_Font = fontDialog11.Font;
+					this.SONERI_Font = fontDialog.Font;
 					Settings.Default["SONERI_Font"] = this.SONERI_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -167,12 +167,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Bank Islami Pakistan Limited.")
 			{
-				FontDialog fontDialog12 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["BI_Font"];
-				fontDialog12.Font = currentFont;
-				if (fontDialog12.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.BI_Font = fontDialog12.Font;
+					this.BI_Font = fontDialog.Font;
 					Settings.Default["BI_Font"] = this.BI_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -180,12 +180,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Faysal Bank Limited (Solitaire).")
 			{
-				FontDialog fontDialog13 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["FBLSOL_Font"];
-				fontDialog13.Font = currentFont;
-				if (fontDialog13.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.FBLSOL_Font = fontDialog13.Font;
+					this.FBLSOL_Font = fontDialog.Font;
 					Settings.Default["FBLSOL_Font"] = this.FBLSOL_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -193,12 +193,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Bank Alfalah Limited.")
 			{
-				FontDialog fontDialog14 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["BAFL_Font"];
-				fontDialog14.Font = currentFont;
-				if (fontDialog14.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.BAFL_Font = fontDialog14.Font;
+					this.BAFL_Font = fontDialog.Font;
 					Settings.Default["BAFL_Font"] = this.BAFL_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -206,12 +206,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Dubai Islamic Bank Limited.")
 			{
-				FontDialog fontDialog15 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["DIB_Font"];
-				fontDialog15.Font = currentFont;
-				if (fontDialog15.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.DIB_Font = fontDialog15.Font;
+					this.DIB_Font = fontDialog.Font;
 					Settings.Default["DIB_Font"] = this.DIB_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -219,12 +219,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "HBL Freedom.")
 			{
-				FontDialog fontDialog16 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["HBLF_Font"];
-				fontDialog16.Font = currentFont;
-				if (fontDialog16.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.HBLF_Font = fontDialog16.Font;
+					this.HBLF_Font = fontDialog.Font;
 					Settings.Default["HBLF_Font"] = this.HBLF_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -232,12 +232,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Allied Bank Limited.")
 			{
-				FontDialog fontDialog17 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["ABL_Font"];
-				fontDialog17.Font = currentFont;
-				if (fontDialog17.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.ABL_Font = fontDialog17.Font;
+					this.ABL_Font = fontDialog.Font;
 					Settings.Default["ABL_Font"] = this.ABL_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -245,12 +245,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "JS Bank Limited.")
 			{
-				FontDialog fontDialog18 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["JS_Font"];
-				fontDialog18.Font = currentFont;
-				if (fontDialog18.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.JS_Font = fontDialog18.Font;
+					this.JS_Font = fontDialog.Font;
 					Settings.Default["JS_Font"] = this.JS_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -258,12 +258,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Silk Bank Limited.")
 			{
-				FontDialog fontDialog19 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["SILK_Font"];
-				fontDialog19.Font = currentFont;
-				if (fontDialog19.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.SILK_Font = fontDialog19.Font;
+					this.SILK_Font = fontDialog.Font;
 					Settings.Default["SILK_Font"] = this.SILK_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -271,12 +271,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Bank of Punjab Limited.")
 			{
-				FontDialog fontDialog20 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["BOP_Font"];
-				fontDialog20.Font = currentFont;
-				if (fontDialog20.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.BOP_Font = fontDialog20.Font;
+					this.BOP_Font = fontDialog.Font;
 					Settings.Default["BOP_Font"] = this.BOP_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -284,12 +284,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Sindh Bank Limited.")
 			{
-				FontDialog fontDialog21 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["SINDH_Font"];
-				fontDialog21.Font = currentFont;
-				if (fontDialog21.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.SINDH_Font = fontDialog21.Font;
+					this.SINDH_Font = fontDialog.Font;
 					Settings.Default["SINDH_Font"] = this.SINDH_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -297,12 +297,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "National Bank of Pakistan.")
 			{
-				FontDialog fontDialog22 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["NBP_Font"];
-				fontDialog22.Font = currentFont;
-				if (fontDialog22.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.NBP_Font = fontDialog22.Font;
+					this.NBP_Font = fontDialog.Font;
 					Settings.Default["NBP_Font"] = this.NBP_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -310,12 +310,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Al-Baraka Bank Pakistan Limited.")
 			{
-				FontDialog fontDialog23 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["ABPL_Font"];
-				fontDialog23.Font = currentFont;
-				if (fontDialog23.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.ABPL_Font = fontDialog23.Font;
+					this.ABPL_Font = fontDialog.Font;
 					Settings.Default["ABPL_Font"] = this.ABPL_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -323,12 +323,12 @@ namespace FenneLor
 			}
 			else if (this.BankListGroupedComboBox.Text == "Telenor Microfinance Bank.")
 			{
-				FontDialog fontDialog24 = new FontDialog();
+				FontDialog fontDialog = new FontDialog();
 				Font currentFont = (Font)Settings.Default["TMB_Font"];
-				fontDialog24.Font = currentFont;
-				if (fontDialog24.ShowDialog() == DialogResult.OK)
+				fontDialog.Font = currentFont;
+				if (fontDialog.ShowDialog() == DialogResult.OK)
 				{
-					this.TMB_Font = fontDialog24.Font;
+					this.TMB_Font = fontDialog.Font;
 					Settings.Default["TMB_Font"] = this.TMB_Font;
 					Settings.Default.Save();
 					MessageBox.Show("Settings Saved.", "Font Saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -364,8 +364,7 @@ namespace FenneLor
 				FileInfo file = new FileInfo(this.load_excel_path);
 				// A locked file is reported and nothing is read; the batch has to be started again
 				// once the spreadsheet is closed.
-				bool flag2 = this.IsFileLocked(file);
-				if (flag2)
+				if (this.IsFileLocked(file))
 				{
 					MessageBox.Show("Please close Batch Print Excel File.", "File is in Use", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
@@ -374,17 +373,15 @@ namespace FenneLor
 					DataTable dataTable = this.ConvertExcelToDataTable(this.load_excel_path);
 					for (int i = 0; i < dataTable.Rows.Count; i++)
 					{
-						string text = dataTable.Rows[i]["Bank"].ToString();
-						string text2 = text;
+						string bankCode = dataTable.Rows[i]["Bank"].ToString();
 						// Rows with an empty Bank cell are skipped entirely: nothing is filled in,
 						// nothing is printed and no continue prompt is shown.
-						bool flag3 = !string.IsNullOrEmpty(text2);
-						if (flag3)
+						if (!string.IsNullOrEmpty(bankCode))
 						{
 							// The short codes in the sheet are mapped to the exact display text
 							// used by the font menu above, so a code and its bank name must be
 							// changed together. "TMB" and "TTG" both select the same bank.
-							switch (text2)
+							switch (bankCode)
 							{
 							case "MBL":
 								this.BankListGroupedComboBox.Text = "Meezan Bank Limited.";
@@ -480,13 +477,11 @@ namespace FenneLor
 							// to true suppresses it for the rest of the batch, and "Btn_No" set to
 							// true means stop after this cheque.
 							CustomDialog customDialog = new CustomDialog();
-							bool flag4 = !(bool)Settings.Default["DoNotAsk"];
-							if (flag4)
+							if (!(bool)Settings.Default["DoNotAsk"])
 							{
 								customDialog.ShowDialog();
 								customDialog.Dispose();
-								bool flag5 = (bool)Settings.Default["Btn_No"];
-								if (flag5)
+								if ((bool)Settings.Default["Btn_No"])
 								{
 									// Btn_No is cleared and saved before leaving the loop so that
 									// the next batch does not stop after its first cheque.
