@@ -121,20 +121,20 @@ namespace DropDownControls
             int xPriority = 1;
             int yPriority = 1;
 
-            PriorityGroup xw = x as PriorityGroup;
+            PriorityGroup xGroup = x as PriorityGroup;
 
-            if (xw != null)
+            if (xGroup != null)
             {
-                xString = xw.Heading;
-                xPriority = xw.Priority;
+                xString = xGroup.Heading;
+                xPriority = xGroup.Priority;
             }
 
-            PriorityGroup yw = y as PriorityGroup;
+            PriorityGroup yGroup = y as PriorityGroup;
 
-            if (yw != null)
+            if (yGroup != null)
             {
-                yString = yw.Heading;
-                yPriority = yw.Priority;
+                yString = yGroup.Heading;
+                yPriority = yGroup.Priority;
             }
 
             int result = xPriority.CompareTo(yPriority);
